@@ -67,8 +67,9 @@ namespace DistributeCompany
             foreach (DataRow cala in Data.Tables["Cala"].Select())
             {
                 object name = cala["Name"];
-                int sold = Rows("Sell", "Cala", name).Sum(r => (bool) r["Buy"] ? (int) r["Count"] : -(int) r["Count"]);
-                report.Rows.Add(name, cala["Group"], sold + Rows("Preparation", "Cala", name).Concat(Rows("BackCala", "Cala", name)).Sum(r => (int) r["Count"]));
+                int bought = Rows("Sell", "Cala", name).Sum(r => (bool) r["Buy"] ? (int) r["Count"] : -(int) r["Count"]);
+                int brought = Rows("Preparation", "Cala", name).Concat(Rows("BackCala", "Cala", name)).Sum(r => (int) r["Count"]);
+                report.Rows.Add(name, cala["Group"], bought + brought);
             }
             return report;
         }
@@ -111,12 +112,12 @@ namespace DistributeCompany
         /// </summary>
         public static DataTable Slip(string table, string key, int no, params string[] columns)
         {
-            DataTable report = Table(table, columns);
+            DataTable report = Data.Tables[table].Clone();
             foreach (DataRow r in Rows(table, key, no))
             {
-                report.Rows.Add(report.Columns.Cast<DataColumn>().Select(c => r[c.ColumnName]).ToArray());
+                report.ImportRow(r);
             }
-            return report;
+            return new DataView(report).ToTable(false, columns);
         }
 
         private static DataRow[] Rows(string table, string column, object value)

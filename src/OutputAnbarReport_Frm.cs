@@ -5,7 +5,7 @@ namespace DistributeCompany
     /// </summary>
     public class OutputAnbarReport_Frm : Report_Frm
     {
-        public OutputAnbarReport_Frm() : base("حواله به انبار", "شماره فاکتور", n => Db.Slip("Sell", "FactorNo", n, "Cala:کالا", "Count:تعداد:Int32"))
+        public OutputAnbarReport_Frm() : base("حواله به انبار", "شماره فاکتور", n => Db.Slip("Sell", "FactorNo", n, "Cala", "Count"))
         {
         }
     }

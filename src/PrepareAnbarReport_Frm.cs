@@ -5,7 +5,7 @@ namespace DistributeCompany
     /// </summary>
     public class PrepareAnbarReport_Frm : Report_Frm
     {
-        public PrepareAnbarReport_Frm() : base("حواله تامین کالا برای انبار", "شماره تامین", n => Db.Slip("Preparation", "No", n, "Prepare:تامین کننده", "Cala:کالا", "Count:تعداد:Int32"))
+        public PrepareAnbarReport_Frm() : base("حواله تامین کالا برای انبار", "شماره تامین", n => Db.Slip("Preparation", "No", n, "Prepare", "Cala", "Count"))
         {
         }
     }
