@@ -138,17 +138,17 @@ namespace DistributeCompany
         {
             // Report forms open with ShowDialog and no MdiParent, so they float outside the
             // container and block the main menu until they close.
-            new AnbarReport_Frm().ShowDialog();
+            using (AnbarReport_Frm frm = new AnbarReport_Frm()) frm.ShowDialog();
         }
 
         private void btn_list_forosh_Click(object sender, EventArgs e)
         {
-            new BuySellReport_Frm().ShowDialog();
+            using (BuySellReport_Frm frm = new BuySellReport_Frm()) frm.ShowDialog();
         }
 
         private void btn_factor_Click(object sender, EventArgs e)
         {
-            new FactorAnbarReport_Frm().ShowDialog();
+            using (FactorAnbarReport_Frm frm = new FactorAnbarReport_Frm()) frm.ShowDialog();
         }
 
         private void btn_user_Click(object sender, EventArgs e)
@@ -176,12 +176,12 @@ namespace DistributeCompany
 
         private void btn_buy_resid_Click(object sender, EventArgs e)
         {
-            new OutputAnbarReport_Frm().ShowDialog();
+            using (OutputAnbarReport_Frm frm = new OutputAnbarReport_Frm()) frm.ShowDialog();
         }
 
         private void btn_prepare_report_Click(object sender, EventArgs e)
         {
-            new PrepareAnbarReport_Frm().ShowDialog();
+            using (PrepareAnbarReport_Frm frm = new PrepareAnbarReport_Frm()) frm.ShowDialog();
         }
 
         private void Main_Frm_FormClosed(object sender, FormClosedEventArgs e)
