@@ -12,7 +12,7 @@ namespace DistributeCompany
     /// </summary>
     public static class Db
     {
-        private const string Cala = "Cala:کالا", Count = "Count:تعداد:Int32", Date = "Date:تاریخ:DateTime", Kind = "Kind:خرید / فروش", Party = "Party:طرف حساب", Total = "Total:مبلغ کل:Decimal";
+        private const string Cala = "Cala:کالا", Count = "Count:تعداد:Int32", Customer = "Customer:مشتری", Date = "Date:تاریخ:DateTime", FactorNo = "FactorNo:شماره فاکتور:Int32", Kind = "Kind:خرید / فروش", Party = "Party:طرف حساب", Total = "Total:مبلغ کل:Decimal", UnitPrice = "Price:قیمت واحد:Decimal";
 
         /// <summary>The data file, beside the exe; tests point it elsewhere before Load.</summary>
         public static string FilePath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data.xml");
@@ -32,9 +32,9 @@ namespace DistributeCompany
             Add("Seller", "Name:نام", "Tel:تلفن");
             Add("Prepare", "Name:نام", "Tel:تلفن");
             Add("User", "Name:نام کاربری", "Password:رمز عبور");
-            Add("Sell", "FactorNo:شماره فاکتور:Int32", Date, "Buy:خرید:Boolean", "Customer:مشتری", "Seller:فروشنده", "Officer:مامور پخش", Cala, Count, "Price:قیمت واحد:Decimal");
+            Add("Sell", FactorNo, Date, "Buy:خرید:Boolean", Customer, "Seller:فروشنده", "Officer:مامور پخش", Cala, Count, UnitPrice);
             Add("Preparation", "No:شماره:Int32", Date, "Prepare:تامین کننده", Cala, Count);
-            Add("BackCala", Date, "Customer:مشتری", Cala, Count);
+            Add("BackCala", Date, Customer, Cala, Count);
             if (File.Exists(FilePath))
             {
                 Data.ReadXml(FilePath, XmlReadMode.IgnoreSchema);
@@ -79,7 +79,7 @@ namespace DistributeCompany
         /// </summary>
         public static DataTable Factor(int no)
         {
-            DataTable report = Table("Factor", Date, Kind, Party, Cala, Count, "Price:قیمت واحد:Decimal", Total);
+            DataTable report = Table("Factor", Date, Kind, Party, Cala, Count, UnitPrice, Total);
             DataRow[] lines = Rows("Sell", "FactorNo", no);
             foreach (DataRow r in lines)
             {
@@ -97,7 +97,7 @@ namespace DistributeCompany
         /// </summary>
         public static DataTable BuySell()
         {
-            DataTable report = Table("BuySell", "FactorNo:شماره فاکتور:Int32", Date, Kind, Party, Total);
+            DataTable report = Table("BuySell", FactorNo, Date, Kind, Party, Total);
             foreach (IGrouping<int, DataRow> factor in Data.Tables["Sell"].Select().GroupBy(r => (int) r["FactorNo"]).OrderBy(f => f.Key))
             {
                 DataRow first = factor.First();
