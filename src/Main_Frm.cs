@@ -15,7 +15,7 @@ namespace DistributeCompany
         private MenuStrip MainMenu;
         private ToolStripMenuItem تعاریفاولیهToolStripMenuItem;
         private ToolStripMenuItem خریدToolStripMenuItem;
-        private ToolStripMenuItem فروشToolStripMenuItem;
+        private ToolStripMenuItem تامینکالاToolStripMenuItem;
         private ToolStripMenuItem انبارToolStripMenuItem;
         private ToolStripMenuItem گزارشاتToolStripMenuItem;
         private ToolStripMenuItem تنظیماتنرمافزارToolStripMenuItem;
@@ -236,7 +236,7 @@ namespace DistributeCompany
             this.btn_buy_resid = new ToolStripMenuItem();
             this.toolStripMenuItem9 = new ToolStripSeparator();
             this.btn_factor = new ToolStripMenuItem();
-            this.فروشToolStripMenuItem = new ToolStripMenuItem();
+            this.تامینکالاToolStripMenuItem = new ToolStripMenuItem();
             this.btn_preparation = new ToolStripMenuItem();
             this.toolStripMenuItem6 = new ToolStripSeparator();
             this.btn_prepare_report = new ToolStripMenuItem();
@@ -259,7 +259,7 @@ namespace DistributeCompany
             this.MainMenu.AutoSize = false;
             this.MainMenu.BackColor = Color.SteelBlue;
             this.MainMenu.Font = new Font("B Yekan", 9.75f, FontStyle.Regular, GraphicsUnit.Point, 0xb2);
-            this.MainMenu.Items.AddRange(new ToolStripItem[] { this.تعاریفاولیهToolStripMenuItem, this.خریدToolStripMenuItem, this.فروشToolStripMenuItem, this.انبارToolStripMenuItem, this.گزارشاتToolStripMenuItem, this.تنظیماتنرمافزارToolStripMenuItem });
+            this.MainMenu.Items.AddRange(new ToolStripItem[] { this.تعاریفاولیهToolStripMenuItem, this.خریدToolStripMenuItem, this.تامینکالاToolStripMenuItem, this.انبارToolStripMenuItem, this.گزارشاتToolStripMenuItem, this.تنظیماتنرمافزارToolStripMenuItem });
             this.MainMenu.Location = new Point(0, 0);
             this.MainMenu.Name = "MainMenu";
             this.MainMenu.RightToLeft = RightToLeft.Yes;
@@ -335,11 +335,11 @@ namespace DistributeCompany
             this.btn_factor.Size = new Size(0xe0, 0x18);
             this.btn_factor.Text = "فاکتور خرید / فروش";
             this.btn_factor.Click += new EventHandler(this.btn_factor_Click);
-            this.فروشToolStripMenuItem.DropDownItems.AddRange(new ToolStripItem[] { this.btn_preparation, this.toolStripMenuItem6, this.btn_prepare_report });
-            this.فروشToolStripMenuItem.ForeColor = Color.White;
-            this.فروشToolStripMenuItem.Name = "فروشToolStripMenuItem";
-            this.فروشToolStripMenuItem.Size = new Size(0x41, 0x20);
-            this.فروشToolStripMenuItem.Text = "تامین کالا";
+            this.تامینکالاToolStripMenuItem.DropDownItems.AddRange(new ToolStripItem[] { this.btn_preparation, this.toolStripMenuItem6, this.btn_prepare_report });
+            this.تامینکالاToolStripMenuItem.ForeColor = Color.White;
+            this.تامینکالاToolStripMenuItem.Name = "تامینکالاToolStripMenuItem";
+            this.تامینکالاToolStripMenuItem.Size = new Size(0x41, 0x20);
+            this.تامینکالاToolStripMenuItem.Text = "تامین کالا";
             this.btn_preparation.Name = "btn_preparation";
             this.btn_preparation.ShortcutKeys = Keys.E | Keys.Control;
             this.btn_preparation.Size = new Size(0xf6, 0x18);
