@@ -67,9 +67,9 @@ namespace DistributeCompany
             foreach (DataRow cala in Data.Tables["Cala"].Select())
             {
                 object name = cala["Name"];
-                int bought = Rows("Sell", "Cala", name).Sum(r => (bool) r["Buy"] ? (int) r["Count"] : -(int) r["Count"]);
+                int traded = Rows("Sell", "Cala", name).Sum(r => (bool) r["Buy"] ? (int) r["Count"] : -(int) r["Count"]);
                 int brought = Rows("Preparation", "Cala", name).Concat(Rows("BackCala", "Cala", name)).Sum(r => (int) r["Count"]);
-                report.Rows.Add(name, cala["Group"], bought + brought);
+                report.Rows.Add(name, cala["Group"], traded + brought);
             }
             return report;
         }
