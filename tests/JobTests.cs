@@ -114,7 +114,7 @@ namespace DistributeCompany.Tests
 
     public class StockAndReportTests
     {
-        /// <summary>Products p1, p2; factor 1 buys 10 p1 at 100 and 4 p2 at 50; factor 2 sells 3 p1 at 150; supply 7 gives 5 p1 and 1 p2; 2 p1 come back.</summary>
+        /// <summary>Products p1, p2, p3; factor 1 buys 10 p1 at 100 and 4 p2 at 50; factor 2 sells 3 p1 at 150; supply 7 gives 5 p1 and 1 p2; 2 p1 come back.</summary>
         private static Main_Frm Start()
         {
             Main_Frm main = Ui.Start();
